@@ -1,0 +1,26 @@
+using Solribex.Capacidade.Aplicacao.Estrutura.Mensagens;
+using Solribex.Capacidade.Aplicacao.Estrutura.Mensagens.ModuloAutenticacao;
+using Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloContrato.ContratosEstrategicos;
+using Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloContrato.ContratosEstrategicos.Dados;
+using Solribex.Domain.Application.Messaging;
+
+namespace Solribex.Aplicacao.Escritorio.Mensagens.ModuloContrato.ContratosEstrategicos
+{
+    /// <summary>
+    /// Query for a single strategic contract, located by the pair of planning and activity type
+    /// identities.
+    /// </summary>
+    public sealed class ObterContratoEstrategico : ConsultaUnidade<AvisosContratoEstrategico, ContratoEstrategico>
+    {
+        public ObterContratoEstrategico(            
+            Solicitante solicitante,
+            int identidadePlanejamento,
+            int identidadeTipoAtividade) : base(solicitante)
+        {
+            IdentidadePlanejamento = identidadePlanejamento;
+            IdentidadeTipoAtividade = identidadeTipoAtividade;
+        }
+       public int IdentidadePlanejamento { get; }
+        public int IdentidadeTipoAtividade { get; }
+    }
+}

@@ -1,0 +1,40 @@
+using Solribex.Capacidade.Aplicacao.Estrutura.Mensagens;
+using Solribex.Capacidade.Aplicacao.Estrutura.Mensagens.ModuloAutenticacao;
+using Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloContrato.ContratosEstrategicos;
+using Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloContrato.ContratosEstrategicos.Dados;
+using Solribex.Dominio.Aplicacao.Consulta;
+using Solribex.Domain.Application.DataQuery;
+using Solribex.Domain.Application.Messaging;
+
+namespace Solribex.Aplicacao.Escritorio.Mensagens.ModuloContrato.ContratosEstrategicos
+{
+    /// <summary>
+    /// Paged query for strategic contracts with optional filter and sort; it keeps the requesting
+    /// user itself rather than through ConsultaPaginada.
+    /// </summary>
+    public sealed class ObterTodosContratosEstrategicos : ObterPaginaComCriterios, Query<ResultadoConsulta<AvisosContratoEstrategico, PaginaResultado<ContratoEstrategico>>>, RequisicaoCapacidade
+    {
+        public ObterTodosContratosEstrategicos(
+            Solicitante solicitante,
+            int numeroPagina,
+            int tamanhoPagina = 100) :
+            base(null, null, numeroPagina, tamanhoPagina)
+        {
+            Solicitante = solicitante;
+        }
+        /// <summary>
+        /// Overload taking a filter and a sort order; the page size still defaults to 100.
+        /// </summary>
+        public ObterTodosContratosEstrategicos(
+            Solicitante solicitante,
+            MatchCriteriaCollection filtro,
+            MatchSort[] ordenacao,
+            int numeroPagina,
+            int tamanhoPagina = 100) :
+            base(filtro, ordenacao, numeroPagina, tamanhoPagina)
+        {
+            Solicitante = solicitante;
+        }
+        public Solicitante Solicitante { get; }
+    }
+}

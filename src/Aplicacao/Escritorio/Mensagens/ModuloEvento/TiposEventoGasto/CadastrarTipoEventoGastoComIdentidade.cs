@@ -1,0 +1,38 @@
+using Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloEvento.TiposEventoGasto;
+using Solribex.Capacidade.Aplicacao.Estrutura.Mensagens.ModuloAutenticacao;
+using static Solribex.Validation.Requires;
+
+namespace Solribex.Aplicacao.Escritorio.Mensagens.ModuloEvento.TiposEventoGasto {
+
+    /// <summary>
+    /// Expense registration that also carries a caller-chosen identity.
+    /// </summary>
+    public sealed class CadastrarTipoEventoGastoComIdentidade : CadastrarTipoEventoGasto {
+
+        public CadastrarTipoEventoGastoComIdentidade(
+            Solicitante solicitante, 
+            int identidade, 
+            string nome
+        ) : base(
+            solicitante,
+            nome
+         ) {
+            Identidade = identidade;
+        }
+
+        /// <summary>
+        /// Solicitante, identity and name come from comando. NotNull rejects a null comando before
+        /// any of its members are read.
+        /// </summary>
+        public CadastrarTipoEventoGastoComIdentidade(Solicitante solicitante, int identidade, CadastrarTipoEventoGasto comando) 
+            : this(
+                NotNull(comando, nameof(comando)).Solicitante,
+                identidade,
+                comando.Nome
+            ) { }
+
+        public int Identidade { get; }
+
+    }
+
+}

@@ -1,0 +1,20 @@
+using Solribex.Domain.Application.Messaging;
+
+namespace Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloAtividade.Atividades.Eventos
+{
+    /// <summary>
+    /// Event confirming a person was made responsible for the activity.
+    /// </summary>
+    public sealed class ResponsavelAtividadeAdicionado : EventMessage
+    {
+        public ResponsavelAtividadeAdicionado(int identidade, int identidadePessoa)
+        {
+            Identidade = identidade;
+            IdentidadePessoa = identidadePessoa;
+        }
+
+        public int Identidade { get; }
+
+        public int IdentidadePessoa { get; }
+    }
+}

@@ -1,0 +1,28 @@
+using System;
+using Solribex.Capacidade.Aplicacao.Escritorio.Mensagens;
+
+namespace Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloChecklist.ItensChecklistVeiculo
+{
+    /// <summary>
+    /// Flags enum: one bit per warning, so several can be combined in one value.
+    /// </summary>
+    [Flags]
+    public enum AvisosItemChecklistVeiculo
+    {
+        /// <summary>
+        /// Zero means no warning was raised.
+        /// </summary>
+        Nenhum = 0,
+        SolicitanteDesconhecido = 1 << 0,
+        SolicitanteNaoPermitido = 1 << 1,
+        ItemChecklistVeiculoJaExiste = 1 << 2,
+        ItemChecklistVeiculoNaoEncontrado = 1 << 3,
+        ItemChecklistVeiculoTemSubordinados = 1 << 4,
+        NomeJaExiste = 1 << 5,
+        NomeInvalido = 1 << 6,
+        /// <summary>
+        /// The parent-checklist lookup is bit 7 (128). New members start at 1 &lt;&lt; 8.
+        /// </summary>
+        ChecklistVeiculoNaoEncontrada = 1 << 7
+    }
+}

@@ -1,0 +1,18 @@
+using Solribex.Domain.Application.Messaging;
+
+namespace Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloConfiguracaoOperacao.SecoesProdutoAplicacao.Eventos
+{
+    /// <summary>
+    /// Carries the section identity and its new name.
+    /// </summary>
+    public sealed class NomeSecaoProdutoAplicacaoAlterado : EventMessage
+    {
+        public NomeSecaoProdutoAplicacaoAlterado(int identidade, string nome)
+        {
+            Identidade = identidade;
+            Nome = nome;
+        }
+        public int Identidade { get; }
+        public string Nome { get; }
+    }
+}

@@ -1,0 +1,23 @@
+using System;
+using Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloConfiguracaoOperacao.SensoresConfiguracaoOperacao.Dados;
+using Solribex.Dominio.Aplicacao.Consulta;
+
+namespace Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloConfiguracaoOperacao.SensoresConfiguracaoOperacao
+{
+    /// <summary>
+    /// Mensagem de consulta para obter todos os dados da entidade SensorConfiguracaoOperacao.
+    /// </summary>
+    [Serializable]
+    public sealed class ObterTodosSensoresConfiguracaoOperacao : ObterPagina, Domain.Application.Messaging.Query<PaginaResultado<SensorConfiguracaoOperacao>>
+    {
+        /// <summary>
+        /// Método construtor da mensagem.
+        /// </summary>
+        /// <param name="numeroPagina">O número da página.</param>
+        /// <param name="tamanhoPagina">O tamanho da página.</param>
+        public ObterTodosSensoresConfiguracaoOperacao(int numeroPagina, int tamanhoPagina = 100) : base(numeroPagina,
+            tamanhoPagina)
+        {
+        }
+    }
+}

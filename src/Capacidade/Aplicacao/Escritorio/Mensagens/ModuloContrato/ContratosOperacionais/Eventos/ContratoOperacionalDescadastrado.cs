@@ -1,0 +1,45 @@
+using System;
+
+using Solribex.Capacidade.Aplicacao.Estrutura.Mensagens.ModuloContrato.Contratos.Dados;
+using Solribex.Domain.Application.Messaging;
+
+namespace Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloContrato.ContratosOperacionais.Eventos
+{
+    /// <summary>
+    /// Raised when an operational contract is removed. It carries the last known state, including
+    /// the application map.
+    /// </summary>
+    public sealed class ContratoOperacionalDescadastrado : EventMessage
+    {
+        /// <summary>
+        /// Values are stored as given, with no null or date-order checks.
+        /// </summary>
+        public ContratoOperacionalDescadastrado(
+            int identidadeOrdemServico,
+            int identidadeOperacao,
+            string nome,
+            DateTime? dataInicio,
+            DateTime? dataFim,
+            StatusContrato status,
+            object mapaAplicacao)
+        {
+            this.IdentidadeOrdemServico = identidadeOrdemServico;
+            this.IdentidadeOperacao = identidadeOperacao;
+            this.Nome = nome;
+            this.DataInicio = dataInicio;
+            this.DataFim = dataFim;
+            this.Status = status;
+            this.MapaAplicacao = mapaAplicacao;
+        }
+
+        public int IdentidadeOrdemServico { get; }
+
+        public int IdentidadeOperacao { get; }
+        public string Nome { get; }
+        public DateTime? DataInicio { get; }
+        public DateTime? DataFim { get; }
+        public StatusContrato Status { get; }
+
+        public object MapaAplicacao { get; }
+    }
+}

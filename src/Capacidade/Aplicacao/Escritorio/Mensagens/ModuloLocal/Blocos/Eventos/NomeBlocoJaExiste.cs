@@ -1,0 +1,14 @@
+using Solribex.Domain.Application.Messaging;
+
+namespace Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloLocal.Blocos.Eventos
+{
+    /// <summary>
+    /// Reports a name clash, so it carries the name rather than an identity.
+    /// </summary>
+    public sealed class NomeBlocoJaExiste : EventMessage
+    {
+        public NomeBlocoJaExiste(string nome) => Nome = nome;
+
+        public string Nome { get; }
+    }
+}

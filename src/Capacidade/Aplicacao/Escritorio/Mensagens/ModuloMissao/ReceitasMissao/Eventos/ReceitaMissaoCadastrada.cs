@@ -1,0 +1,37 @@
+using System;
+using Solribex.Domain.Application.Messaging;
+
+namespace Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloMissao.ReceitasMissao.Eventos
+{
+    /// <summary>
+    /// Event for a registered recipe; carries the same values as CadastrarReceitaMissao, less the
+    /// requester.
+    /// </summary>
+    public sealed class ReceitaMissaoCadastrada : EventMessage
+    {
+        public ReceitaMissaoCadastrada(Int32 identidadeReceita, Int32 identidadeOrdemServico, Int32 identidadeOperacao, Int32 identidadeTalhao, Int16? numeroControlador, Single? dosagemHectare, Single? totalProduto)
+        {
+            IdentidadeReceita = identidadeReceita;
+            IdentidadeOrdemServico = identidadeOrdemServico;
+            IdentidadeOperacao = identidadeOperacao;
+            IdentidadeTalhao = identidadeTalhao;
+            NumeroControlador = numeroControlador;
+            DosagemHectare = dosagemHectare;
+            TotalProduto = totalProduto;
+        }
+
+        public int IdentidadeReceita { get; }
+
+        public int IdentidadeOrdemServico { get; }
+
+        public int IdentidadeOperacao { get; }
+
+        public int IdentidadeTalhao { get; }
+
+        public Int16? NumeroControlador { get; }
+
+        public Single? DosagemHectare { get; }
+
+        public Single? TotalProduto { get; }
+    }
+}

@@ -1,0 +1,43 @@
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.Serialization;
+using Solribex.Annotations;
+using Solribex.Capacidade.Aplicacao.Estrutura.Mensagens;
+using Solribex.Capacidade.Aplicacao.Estrutura.Mensagens.ModuloAutenticacao;
+using Solribex.Domain.Application.Messaging;
+
+namespace Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloPlanejamento.Planejamentos
+{
+    /// <summary>
+    ///     Classe que representa um comando de descadastro de um planejamento.
+    /// </summary>
+    [DataContract(Name = nameof(DescadastrarPlanejamento), Namespace = EspacoNomes.Planejamentos, IsReference = false)]
+    public sealed class DescadastrarPlanejamento : Command<AvisosPlanejamento>, RequisicaoCapacidade
+    {
+
+        /// <summary>
+        ///     Inicializa uma nova instância de <see cref="DescadastrarPlanejamento" />.
+        /// </summary>
+        public DescadastrarPlanejamento(
+            Solicitante solicitante,
+            int identidade)
+        {
+            // Solicitante is the delegated requester, serialized at order 1.
+            Solicitante = solicitante;
+            // The identity selects the planning to remove.
+            Identidade = identidade;
+        }
+
+        /// <summary>
+        ///     Segurança delegada do solicitante do comando.
+        /// </summary>
+        [SecurityCritical]
+        [DataMember(IsRequired = true, Order = 1, Name = nameof(Solicitante), EmitDefaultValue = false)]
+        public Solicitante Solicitante { get; }
+
+        /// <summary>
+        ///     Identidade do objeto a ser descadastrado.
+        /// </summary>
+        [DataMember(IsRequired = true, Order = 2, Name = nameof(Identidade), EmitDefaultValue = false)]
+        public int Identidade { get; }
+    }
+}

@@ -1,0 +1,29 @@
+using System;
+using Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloVeiculo.Frotas.Dados;
+using Solribex.Domain.Application.Messaging;
+using Solribex.Gic.Estrutura.Aplicacao;
+
+namespace Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloVeiculo.Frotas.Mensagens
+{
+    /// <summary>
+    /// Mensagem para obter todos os nomes de frotas.
+    /// </summary>
+    public sealed class ObterTodosNomesFrotas : ObterPagina, Query<PaginaResultado<NomeFrota>>
+    {
+        /// <summary>
+        /// Inicializa uma nova instância de <see cref="ObterTodosNomesFrotas"/> classe
+        /// </summary>
+        /// <param name="numeroPagina">Indica o número da página a ser paginada.</param>
+        /// <param name="tamanhoPagina">
+        /// Informa a quantidade de registros por páginado.
+        /// </param>
+        public ObterTodosNomesFrotas(
+            Int32 numeroPagina,
+            Int32 tamanhoPagina = 100) : base(
+                numeroPagina,
+                tamanhoPagina)
+        {
+        }
+    }
+
+}
