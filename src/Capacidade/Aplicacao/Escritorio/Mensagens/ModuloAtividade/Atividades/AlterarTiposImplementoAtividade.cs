@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloAtividade.Atividades.Dados;
+using Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloAtividade.TiposImplementoAtividade.Dados;
 using Solribex.Domain.Application.Messaging;
 using static Solribex.Validation.Requires;
 

@@ -5,7 +5,6 @@ using Solribex.Capacidade.Aplicacao.Estrutura.Mensagens;
 using Solribex.Capacidade.Aplicacao.Estrutura.Mensagens.ModuloAutenticacao;
 using Solribex.Domain.Application.Messaging;
 using Solribex.Validation;
-using Solribex.Validation.AutoConfigValidation;
 
 namespace Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloProduto.CategoriasProduto
 {

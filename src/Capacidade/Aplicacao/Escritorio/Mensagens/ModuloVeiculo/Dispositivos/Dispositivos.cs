@@ -4,7 +4,7 @@ using Solribex.Capacidade.Aplicacao.Estrutura.Mensagens;
 using Solribex.Capacidade.Aplicacao.Estrutura.Mensagens.ModuloAutenticacao;
 using Solribex.Domain.Application.Messaging;
 using static Solribex.Validation.Requires;
-using Identificavel = Solribex.Domain.Application.Identificavel;
+using Identificavel = Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.Identificavel;
 
 namespace Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloVeiculo.Dispositivos
 {

@@ -3,16 +3,12 @@ namespace Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloLocal.Talhoes
     /// <summary>
     /// Id and name pair used where a full field is not needed, such as name lists.
     /// </summary>
-    public class NomeTalhao
+    public partial class NomeTalhao
     {
         public NomeTalhao(int identidade, string nome)
         {
             Identidade = identidade;
             Nome = nome;
         }
-
-        public int Identidade { get; }
-
-        public string Nome { get; }
     }
 }

@@ -1,6 +1,5 @@
 using System;
 using PropertyChanged;
-using Solribex.Domain.AggregateModels.ContractOperationalAggregate;
 
 namespace Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloLocal.Talhoes.Dados
 {
@@ -8,7 +7,7 @@ namespace Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloLocal.Talhoes
     /// Equality needs the block, the identity and the name to match. The name is compared by
     /// ordinal rules, so the result does not depend on culture.
     /// </summary>
-    public class NomeTalhao : IEquatable<NomeTalhao>
+    public partial class NomeTalhao : IEquatable<NomeTalhao>
     {
         /// <inheritdoc />
         public NomeTalhao(int identidadeBloco, int identidade, string nome)

@@ -3,15 +3,13 @@ namespace Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloLocal.Talhoes
     /// <summary>
     /// Total of references pointing at a field; the total is a long so large counts fit.
     /// </summary>
-    public class SomaReferenciasTalhao
+    public partial class SomaReferenciasTalhao
     {
         public SomaReferenciasTalhao(int identidade, long total)
         {
             Identidade = identidade;
             Total = total;
         }
-
-        public int Identidade { get; }
 
         public long Total { get; }
     }

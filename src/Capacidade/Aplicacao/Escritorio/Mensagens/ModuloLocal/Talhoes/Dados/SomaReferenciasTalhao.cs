@@ -5,7 +5,7 @@ namespace Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloLocal.Talhoes
     /// <summary>
     /// Reference counts for one field plot: its entries and its missions.
     /// </summary>
-    public sealed class SomaReferenciasTalhao
+    public sealed partial class SomaReferenciasTalhao
     {
         /// <inheritdoc />
         public SomaReferenciasTalhao(int identidade, long apontamentos, long missoes)

@@ -5,7 +5,7 @@ using System.Collections.Generic;
 
 using Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloLocal.Blocos.Dados;
 
-using Monitoravel = Solribex.Dominio.Aplicacao.Monitoramentos.Monitoravel<Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloLocal.Talhoes.Dados.ResponsavelTalhao>;
+using Monitoravel = Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.Monitoravel<Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloLocal.Talhoes.Dados.ResponsavelTalhao>;
 
 namespace Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloLocal.Talhoes.Dados
 {

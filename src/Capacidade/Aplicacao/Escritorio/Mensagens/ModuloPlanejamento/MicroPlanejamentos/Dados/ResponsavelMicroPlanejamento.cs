@@ -1,6 +1,5 @@
 using PropertyChanged;
 using System.ComponentModel.DataAnnotations;
-using Solribex.Domain.Model;
 
 namespace Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloPlanejamento.MicroPlanejamentos.Dados
 {

@@ -1,7 +1,7 @@
 namespace Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloProduto.Receitas.Mensagens
 {
     using System.Collections.Generic;
-    using Solribex.Capacidade.Aplicacao.Estrutura.Mensagens.ModuloProduto.Receitas.Dados;
+    using Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloProduto.Produtos.Dados;
     using Solribex.Domain.Application.Messaging;
     using Solribex.Validation;
     using CadastrarReceitaCommando = Solribex.Domain.Application.Messaging.Command;

@@ -1,6 +1,6 @@
 using JetBrains.Annotations;
 using Solribex.Domain.Application.Messaging;
-using Identificavel = Solribex.Domain.Application.Identificavel;
+using Identificavel = Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.Identificavel;
 
 namespace Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloVeiculo.Dispositivos.Eventos
 {
