@@ -8,6 +8,7 @@ using Solribex.Validation;
 
 namespace Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloContrato.ContratosEstrategicos.Dados
 {
+    [PropertyChanged.DoNotNotify]
     public class ContratoEstrategico : INotifyPropertyChanged
     {
         public ContratoEstrategico()

@@ -6,6 +6,7 @@ using System.Diagnostics;
 
 namespace Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloContrato.ContratosEstrategicos.Dados
 {
+    [PropertyChanged.DoNotNotify]
     public class PlanejamentoContratoEstrategico : INotifyPropertyChanged
     {
         public PlanejamentoContratoEstrategico()

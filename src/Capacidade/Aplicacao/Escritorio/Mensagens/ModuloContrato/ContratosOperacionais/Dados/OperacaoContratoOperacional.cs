@@ -8,6 +8,7 @@ using Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloAtividade.Operaco
 
 namespace Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloContrato.ContratosOperacionais.Dados
 {
+    [PropertyChanged.DoNotNotify]
     public class OperacaoContratoOperacional : INotifyPropertyChanged
     {
         public OperacaoContratoOperacional()

@@ -8,6 +8,7 @@ using Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloPlanejamento.Orde
 
 namespace Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloContrato.ContratosOperacionais.Dados
 {
+    [PropertyChanged.DoNotNotify]
     public class OrdemServicoContratoOperacional : INotifyPropertyChanged
     {
         public OrdemServicoContratoOperacional()

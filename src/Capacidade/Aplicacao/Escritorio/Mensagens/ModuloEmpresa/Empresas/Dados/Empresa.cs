@@ -12,6 +12,7 @@ namespace Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloEmpresa.Empre
     /// Bindable company record; every setter raises PropertyChanged only when the value really
     /// changes.
     /// </summary>
+    [PropertyChanged.DoNotNotify]
     public class Empresa : Monitoravel<ResponsavelEmpresa>, Identificavel, INotifyPropertyChanged
     {
         private int identidade;

@@ -9,6 +9,7 @@ namespace Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloEmpresa.Empre
     /// Bindable record of a person responsible for a company; setters raise PropertyChanged only on
     /// actual change.
     /// </summary>
+    [PropertyChanged.DoNotNotify]
     public sealed class ResponsavelEmpresa : Responsavel, Identificavel, INotifyPropertyChanged
     {
         private int identidade;

@@ -12,6 +12,7 @@ namespace Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloEmpresa.Frent
     /// Bindable work front. The parameterless constructor fills Nome and Responsaveis but leaves
     /// both permissions at their enum defaults.
     /// </summary>
+    [PropertyChanged.DoNotNotify]
     public class FrenteTrabalho: Monitoravel<ResponsavelFrenteTrabalho>, Identificavel, INotifyPropertyChanged {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)] private int identidade;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)] private string nome;

@@ -9,6 +9,7 @@ namespace Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloEmpresa.Frent
     /// Bindable person responsible for a work front; each setter raises PropertyChanged only when
     /// the value really changes.
     /// </summary>
+    [PropertyChanged.DoNotNotify]
     public sealed class ResponsavelFrenteTrabalho : Responsavel, Identificavel, INotifyPropertyChanged {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)] private int identidade;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)] private string nome;

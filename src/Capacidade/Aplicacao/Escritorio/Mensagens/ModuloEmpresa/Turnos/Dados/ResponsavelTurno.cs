@@ -10,6 +10,7 @@ namespace Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloEmpresa.Turno
     /// unchanged, so PropertyChanged fires only on a real change and bound views do not refresh
     /// needlessly.
     /// </summary>
+    [PropertyChanged.DoNotNotify]
     public sealed class ResponsavelTurno : Responsavel, Identificavel, INotifyPropertyChanged {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)] private int identidade;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)] private string nome;

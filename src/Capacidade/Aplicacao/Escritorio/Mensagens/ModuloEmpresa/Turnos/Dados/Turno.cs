@@ -11,6 +11,7 @@ namespace Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloEmpresa.Turno
     /// Bindable shift. The parameterless constructor fills Nome, Empresa and Responsaveis, so a new
     /// instance never holds null in them.
     /// </summary>
+    [PropertyChanged.DoNotNotify]
     public class Turno: Monitoravel<ResponsavelTurno>, Identificavel, INotifyPropertyChanged {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)] private int identidade;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)] private string nome;

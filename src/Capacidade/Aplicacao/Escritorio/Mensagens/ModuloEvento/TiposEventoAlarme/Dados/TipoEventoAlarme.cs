@@ -8,6 +8,7 @@ namespace Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloEvento.TiposE
 	/// <summary>
 	/// Bindable alarm event type record that raises PropertyChanged only on real changes.
 	/// </summary>
+	[PropertyChanged.DoNotNotify]
 	public class TipoEventoAlarme : INotifyPropertyChanged
 	{
 		private int identidade;

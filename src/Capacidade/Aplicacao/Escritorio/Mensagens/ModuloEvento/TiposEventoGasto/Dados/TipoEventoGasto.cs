@@ -8,6 +8,7 @@ namespace Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloEvento.TiposE
 	/// <summary>
 	/// Bindable expense event type record that raises PropertyChanged on real changes only.
 	/// </summary>
+	[PropertyChanged.DoNotNotify]
 	public class TipoEventoGasto : INotifyPropertyChanged
 	{
 		private int identidade;

@@ -9,6 +9,7 @@ namespace Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloEvento.TiposE
 	/// Bindable maintenance event type record whose properties raise PropertyChanged so data-bound
 	/// views refresh.
 	/// </summary>
+	[PropertyChanged.DoNotNotify]
 	public class TipoEventoManutencao : INotifyPropertyChanged
 	{
 		private int identidade;

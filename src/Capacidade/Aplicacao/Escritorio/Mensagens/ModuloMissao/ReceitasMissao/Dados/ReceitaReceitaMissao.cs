@@ -8,6 +8,7 @@ using Solribex.Capacidade.Aplicacao.Estrutura.Mensagens.ModuloMissao.Missoes.Dad
 
 namespace Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloMissao.ReceitasMissao.Dados
 {
+    [PropertyChanged.DoNotNotify]
     public sealed class ReceitaReceitaMissao : INotifyPropertyChanged
     {
         public ReceitaReceitaMissao()

@@ -12,6 +12,7 @@ namespace Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloPessoa.Cargos
     /// Bindable position record with its list of responsible people. Change notification covers
     /// only whole-property replacement; editing items inside Responsaveis raises nothing here.
     /// </summary>
+    [PropertyChanged.DoNotNotify]
     public class Cargo : Monitoravel<ResponsavelCargo>, Identificavel, INotifyPropertyChanged
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

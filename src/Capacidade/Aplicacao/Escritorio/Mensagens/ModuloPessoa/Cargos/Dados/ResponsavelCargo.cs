@@ -10,6 +10,7 @@ namespace Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloPessoa.Cargos
     /// Bindable person shown as responsible for a position. The parameterless constructor leaves
     /// Nome and Email null and Identidade zero.
     /// </summary>
+    [PropertyChanged.DoNotNotify]
     public sealed class ResponsavelCargo : Responsavel, Identificavel, INotifyPropertyChanged
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -10,6 +10,7 @@ namespace Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloPessoa.Pessoa
     /// Bindable person record. Every setter raises PropertyChanged only when the value really
     /// changes, so assigning the same value never notifies listeners.
     /// </summary>
+    [PropertyChanged.DoNotNotify]
     public sealed class Pessoa : INotifyPropertyChanged
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -10,6 +10,7 @@ namespace Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloPlanejamento.
     /// Observable view of a service order's micro-plan with its parent plan; notifies only on real
     /// changes.
     /// </summary>
+    [PropertyChanged.DoNotNotify]
     public sealed class MicroPlanejamentoOrdemServico : INotifyPropertyChanged
     {
         private PlanejamentoMicroPlanejamento planejamento_;

@@ -10,6 +10,7 @@ namespace Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloPlanejamento.
     /// Observable plan object for display and validation; each setter raises PropertyChanged only
     /// when the value really changes.
     /// </summary>
+    [PropertyChanged.DoNotNotify]
     public class Planejamento : Monitoravel<ResponsavelPlanejamento>, Identificavel, INotifyPropertyChanged
     {
         private int identidade_;

@@ -8,6 +8,7 @@ namespace Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloPlanejamento.
     /// Observable responsible person for a plan; setters skip notification when the value is
     /// unchanged.
     /// </summary>
+    [PropertyChanged.DoNotNotify]
     public sealed class ResponsavelPlanejamento : Responsavel, Identificavel, INotifyPropertyChanged
     {
         private int identidade;

@@ -11,6 +11,7 @@ namespace Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloVeiculo.Frota
     /// Equality compares the id with ordinal-free CurrentCulture on Nome, while the setter's change
     /// check is Ordinal, so two names can be equal yet still raise a change.
     /// </summary>
+    [PropertyChanged.DoNotNotify]
     public sealed class ChecklistVeiculoFrota : IEquatable<ChecklistVeiculoFrota>, INotifyPropertyChanged
     {
         private int identidade;
@@ -85,6 +86,7 @@ namespace Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloVeiculo.Frota
     /// Defaults never leave ChecklistVeiculo or Responsaveis null: a missing checklist becomes id 0
     /// with an empty name, and a missing list becomes empty.
     /// </summary>
+    [PropertyChanged.DoNotNotify]
     public class Frota : Monitoravel<ResponsavelFrota>, Identificavel, INotifyPropertyChanged
     {
         private int identidade;
@@ -189,6 +191,7 @@ namespace Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloVeiculo.Frota
     /// Change notification mirrors Frota; Nome and Email compare ordinally, so a case-only change
     /// still notifies.
     /// </summary>
+    [PropertyChanged.DoNotNotify]
     public sealed class ResponsavelFrota : Responsavel, Identificavel, INotifyPropertyChanged
     {
         private int identidade;
