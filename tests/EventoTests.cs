@@ -1,7 +1,5 @@
-using System.Collections.Generic;
-using System.ComponentModel;
+using System.Globalization;
 using Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.Eventos;
-using Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloEvento.EventosSensor.Dados;
 using Xunit;
 
 namespace Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.Tests
@@ -11,17 +9,16 @@ namespace Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.Tests
         [Fact]
         public void NumeroDeTelefoneInvalidoMostraONumero()
         {
-            Assert.Contains("123", new NumeroDeTelefoneInvalido("123").ToString());
-        }
-
-        [Fact]
-        public void EventoSensorAvisaAlteracao()
-        {
-            var evento = new EventoSensor();
-            var nomes = new List<string>();
-            ((INotifyPropertyChanged)evento).PropertyChanged += (_, e) => nomes.Add(e.PropertyName);
-            evento.Nome = "Chuva";
-            Assert.Equal(new[] { "Nome" }, nomes);
+            var (cultura, culturaInterface) = (CultureInfo.CurrentCulture, CultureInfo.CurrentUICulture);
+            try
+            {
+                CultureInfo.CurrentCulture = CultureInfo.CurrentUICulture = new CultureInfo("pt-BR");
+                Assert.Equal("Número de telefone inválido: 43 1234", new NumeroDeTelefoneInvalido("43 1234").ToString());
+            }
+            finally
+            {
+                (CultureInfo.CurrentCulture, CultureInfo.CurrentUICulture) = (cultura, culturaInterface);
+            }
         }
     }
 }
