@@ -13,35 +13,35 @@ namespace Solribex.Domain.Application.Messaging
     /// <summary>
     /// A message that asks for something to be done or answered.
     /// </summary>
-    public interface Request : Message
+    public interface Request
     {
     }
 
     /// <summary>
     /// A command with no typed warnings.
     /// </summary>
-    public abstract class Command : Request
+    public abstract class Command
     {
     }
 
     /// <summary>
     /// A command whose answer carries warnings of type TAvisos.
     /// </summary>
-    public interface Command<TAvisos> : Request
+    public interface Command<TAvisos>
     {
     }
 
     /// <summary>
     /// A query answered with a TResultado.
     /// </summary>
-    public interface Query<TResultado> : Request
+    public interface Query<TResultado>
     {
     }
 
     /// <summary>
     /// An event: something that has happened.
     /// </summary>
-    public abstract class EventMessage : Message
+    public abstract class EventMessage
     {
     }
 }
