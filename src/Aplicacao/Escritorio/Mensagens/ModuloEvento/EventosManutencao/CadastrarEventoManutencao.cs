@@ -57,11 +57,11 @@ namespace Solribex.Aplicacao.Escritorio.Mensagens.ModuloEvento.EventosManutencao
         }
 
         /// <summary>
-        /// Copies all fields from comando, including its Solicitante, after comando passes through
-        /// Requires.NotNull.
+        /// Copies all fields from comando except its Solicitante, which comes from solicitante, after
+        /// comando passes through Requires.NotNull.
         /// </summary>
         public CadastrarEventoManutencaoComIdentidade(Solicitante solicitante, int identidade, CadastrarEventoManutencao comando)
-            : this(Requires.NotNull(comando, nameof(comando)).Solicitante, identidade, comando.IdentidadeTipo, comando.Nome, comando.UnidadeMedida, comando.ValorPadrao)
+            : this(solicitante, identidade, Requires.NotNull(comando, nameof(comando)).IdentidadeTipo, comando.Nome, comando.UnidadeMedida, comando.ValorPadrao)
         {
         }
 
