@@ -36,24 +36,24 @@ namespace Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloPlanejamento.
         /// </summary>
         [SecurityCritical]
         [DataMember(IsRequired = true, Order = 1, Name = nameof(Solicitante), EmitDefaultValue = false)]
-        public Solicitante Solicitante { get; }
+        public Solicitante Solicitante { get; private set; }
 
         /// <summary>
         ///     Identidade do planejamento a ser alterado.
         /// </summary>
         [DataMember(IsRequired = true, Order = 2, Name = nameof(Identidade), EmitDefaultValue = false)]
-        public int Identidade { get; }
+        public int Identidade { get; private set; }
 
         /// <summary>
         ///     Novo nome do planejamento.
         /// </summary>
         [DataMember(IsRequired = true, Order = 3, Name = nameof(NovoNome), EmitDefaultValue = false)]
-        public string NovoNome { get; }
+        public string NovoNome { get; private set; }
 
         /// <summary>
         ///     Novo Identidade do referente do planejamento.
         /// </summary>
         [DataMember(IsRequired = true, Order = 4, Name = nameof(IdentidadePessoa), EmitDefaultValue = false)]
-        public int IdentidadePessoa { get; }
+        public int IdentidadePessoa { get; private set; }
     }
 }

@@ -32,13 +32,13 @@ namespace Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloPlanejamento.
         /// </summary>
         [SecurityCritical]
         [DataMember(IsRequired = true, Order = 1, Name = nameof(Solicitante), EmitDefaultValue = false)]
-        public Solicitante Solicitante { get; }
+        public Solicitante Solicitante { get; private set; }
 
         /// <summary>
         ///     Nome do planejamento.
         /// </summary>
         [DataMember(IsRequired = true, Order = 2, Name = nameof(Nome), EmitDefaultValue = false)]
-        public string Nome { get; }
+        public string Nome { get; private set; }
     }
 
     /// <summary>
@@ -70,6 +70,6 @@ namespace Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloPlanejamento.
         ///     Identidade do objeto a ser cadastrado.
         /// </summary>
         [DataMember(IsRequired = true, Order = 3, Name = nameof(Identidade), EmitDefaultValue = false)]
-        public int Identidade { get; }
+        public int Identidade { get; private set; }
     }
 }

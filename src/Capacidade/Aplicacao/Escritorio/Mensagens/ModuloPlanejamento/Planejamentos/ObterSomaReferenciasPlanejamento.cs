@@ -28,6 +28,6 @@ namespace Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloPlanejamento.
         ///     Identidade do planejamento a ser recuperada.
         /// </summary>
         [DataMember(IsRequired = true, Order = 1, Name = nameof(Identidade), EmitDefaultValue = false)]
-        public int Identidade { get; }
+        public int Identidade { get; private set; }
     }
 }

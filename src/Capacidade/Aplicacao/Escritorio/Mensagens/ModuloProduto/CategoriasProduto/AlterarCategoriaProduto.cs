@@ -34,18 +34,18 @@ public sealed class AlterarCategoriaProduto : Command<AvisosCategoriaProduto>, R
     /// </summary>
     [SecurityCritical]
     [DataMember(IsRequired = true, Order = 1, Name = nameof(Solicitante), EmitDefaultValue = false)]
-    public Solicitante Solicitante { get; }
+    public Solicitante Solicitante { get; private set; }
 
     /// <summary>
     ///     Identidade da categoria a ser alterada.
     /// </summary>
     [DataMember(IsRequired = true, Order = 2, Name = nameof(Identidade), EmitDefaultValue = false)]
-    public int Identidade { get; }
+    public int Identidade { get; private set; }
 
     /// <summary>
     ///     Novo nome da categoria.
     /// </summary>
     [DataMember(IsRequired = true, Order = 3, Name = nameof(NovoNome), EmitDefaultValue = false)]
-    public string NovoNome { get; }
+    public string NovoNome { get; private set; }
 }
 }

@@ -33,13 +33,13 @@ namespace Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloProduto.Categ
     /// </summary>
     [SecurityCritical]
     [DataMember(IsRequired = true, Order = 1, Name = nameof(Solicitante), EmitDefaultValue = false)]
-    public Solicitante Solicitante { get; }
+    public Solicitante Solicitante { get; private set; }
 
     /// <summary>
     ///     Nome da categoria.
     /// </summary>
     [DataMember(IsRequired = true, Order = 2, Name = nameof(Nome), EmitDefaultValue = false)]
-    public string Nome { get; }
+    public string Nome { get; private set; }
 }
 
 /// <summary>
@@ -71,6 +71,6 @@ public sealed class CadastrarCategoriaProdutoComIdentidade : CadastrarCategoriaP
     ///     Identidade do objeto a ser cadastrado.
     /// </summary>
     [DataMember(IsRequired = true, Order = 3, Name = nameof(Identidade), EmitDefaultValue = false)]
-    public int Identidade { get; }
+    public int Identidade { get; private set; }
 }
 }

@@ -32,12 +32,12 @@ public sealed class DescadastrarCategoriaProduto : Command<AvisosCategoriaProdut
     /// </summary>
     [SecurityCritical]
     [DataMember(IsRequired = true, Order = 1, Name = nameof(Solicitante), EmitDefaultValue = false)]
-    public Solicitante Solicitante { get; }
+    public Solicitante Solicitante { get; private set; }
 
     /// <summary>
     ///     Identidade do objeto a ser descadastrado.
     /// </summary>
     [DataMember(IsRequired = true, Order = 2, Name = nameof(Identidade), EmitDefaultValue = false)]
-    public int Identidade { get; }
+    public int Identidade { get; private set; }
 }
 }

@@ -28,6 +28,6 @@ public sealed class ObterSomaReferenciasCategoriaProduto : ConsultaUnidade<Aviso
     ///     Identidade da categoria a ser recuperada.
     /// </summary>
     [DataMember(IsRequired = true, Order = 1, Name = nameof(Identidade), EmitDefaultValue = false)]
-    public int Identidade { get; }
+    public int Identidade { get; private set; }
 }
 }

@@ -24,13 +24,13 @@ public class NomeCategoriaProduto : IEquatable<NomeCategoriaProduto>
     ///     Identidade da categoria de produto.
     /// </summary>
     [DataMember(IsRequired = true, Order = 1, Name = nameof(Identidade))]
-    public int Identidade { get; }
+    public int Identidade { get; private set; }
 
     /// <summary>
     ///     Nome da categoria de produto.
     /// </summary>
     [DataMember(IsRequired = true, Order = 2, Name = nameof(Nome))]
-    public string Nome { get; }
+    public string Nome { get; private set; }
 
     /// <inheritdoc />
     /// <summary>

@@ -24,12 +24,12 @@ public class SomaReferenciasCategoriaProduto
     ///     Identidade da categoria de produto.
     /// </summary>
     [DataMember(IsRequired = true, Order = 1, Name = nameof(Identidade))]
-    public int Identidade { get; }
+    public int Identidade { get; private set; }
 
     /// <summary>
     ///     Soma de referências da categoria de produto.
     /// </summary>
     [DataMember(IsRequired = true, Order = 2, Name = nameof(Total))]
-    public long Total { get; }
+    public long Total { get; private set; }
 }
 }

@@ -26,12 +26,12 @@ public sealed class CategoriaProdutoCadastrada : EventMessage
     ///     Recupera a identidade da categoria de produto cadastrada.
     /// </summary>
     [DataMember(IsRequired = true, Order = 1, Name = nameof(Identidade))]
-    public int Identidade { get; }
+    public int Identidade { get; private set; }
 
     /// <summary>
     ///     Recupera o nome da categoria de produto cadastrada.
     /// </summary>
     [DataMember(IsRequired = true, Order = 2, Name = nameof(Nome))]
-    public string Nome { get; }
+    public string Nome { get; private set; }
 }
 }

@@ -20,6 +20,6 @@ public sealed class CategoriaProdutoNaoEncontrada : EventMessage
     ///     Recupera a identidade da categoria de produto respectiva a situação.
     /// </summary>
     [DataMember(IsRequired = true, Order = 1, Name = nameof(Identidade))]
-    public int Identidade { get; }
+    public int Identidade { get; private set; }
 }
 }

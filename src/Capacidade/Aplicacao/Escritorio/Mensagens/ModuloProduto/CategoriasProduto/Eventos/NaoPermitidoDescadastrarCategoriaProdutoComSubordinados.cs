@@ -22,6 +22,6 @@ public sealed class NaoPermitidoDescadastrarCategoriaProdutoComSubordinados : Ev
     ///     Recupera a identidade da categoria de produto respectiva a situação.
     /// </summary>
     [DataMember(IsRequired = true, Order = 1, Name = nameof(Identidade))]
-    public int Identidade { get; }
+    public int Identidade { get; private set; }
 }
 }

@@ -29,12 +29,12 @@ public sealed class NomeCategoriaProdutoAlterado : EventMessage
     ///     Recupera a identidade da categoria de produto alterada.
     /// </summary>
     [DataMember(IsRequired = true, Order = 1, Name = nameof(Identidade))]
-    public int Identidade { get; }
+    public int Identidade { get; private set; }
 
     /// <summary>
     ///     Recupera o novo nome da categoria de produto alterada.
     /// </summary>
     [DataMember(IsRequired = true, Order = 2, Name = nameof(Nome))]
-    public string Nome { get; }
+    public string Nome { get; private set; }
 }
 }

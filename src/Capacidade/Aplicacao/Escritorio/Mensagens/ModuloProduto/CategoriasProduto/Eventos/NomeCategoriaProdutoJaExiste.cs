@@ -21,6 +21,6 @@ public sealed class NomeCategoriaProdutoJaExiste : EventMessage
     ///     Recupera o nome da categoria de produto respectiva a situação.
     /// </summary>
     [DataMember(IsRequired = true, Order = 1, Name = nameof(Nome))]
-    public string Nome { get; }
+    public string Nome { get; private set; }
 }
 }
