@@ -21,14 +21,14 @@ namespace Solribex.Aplicacao.Escritorio.Mensagens.ModuloEvento.TiposEventoGasto 
         }
 
         /// <summary>
-        /// Solicitante, identity and name come from comando. NotNull rejects a null comando before
-        /// any of its members are read.
+        /// The name comes from comando, the Solicitante from solicitante. NotNull rejects a null
+        /// comando before any of its members are read.
         /// </summary>
         public CadastrarTipoEventoGastoComIdentidade(Solicitante solicitante, int identidade, CadastrarTipoEventoGasto comando) 
             : this(
-                NotNull(comando, nameof(comando)).Solicitante,
+                solicitante,
                 identidade,
-                comando.Nome
+                NotNull(comando, nameof(comando)).Nome
             ) { }
 
         public int Identidade { get; }
