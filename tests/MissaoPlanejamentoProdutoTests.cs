@@ -1,4 +1,6 @@
 using System;
+using System.IO;
+using System.Runtime.Serialization;
 using Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloMissao.Missoes;
 using Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloMissao.Missoes.Dados;
 using Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloMissao.Missoes.Eventos;
@@ -54,6 +56,12 @@ namespace Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.Tests
 
             var evento = new PlanejamentoCadastrado(6, "Safra de verão");
             Assert.Equal((6, "Safra de verão"), (evento.Identidade, evento.Nome));
+
+            var serializador = new DataContractSerializer(typeof(DescadastrarPlanejamento));
+            using var fluxo = new MemoryStream();
+            serializador.WriteObject(fluxo, new DescadastrarPlanejamento(solicitante, 6));
+            fluxo.Position = 0;
+            Assert.Equal(6, ((DescadastrarPlanejamento)serializador.ReadObject(fluxo)).Identidade);
 
             var micro = new MicroPlanejamento();
             Assert.Equal(new[] { "Nome" }, Verificar.Faltando(micro));

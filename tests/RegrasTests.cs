@@ -12,8 +12,11 @@ using Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloMissao.Missoes;
 using Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloMissao.Missoes.Dados;
 using Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloPlanejamento.MicroPlanejamentos.Dados;
 using Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloPlanejamento.Planejamentos;
+using Solribex.Capacidade.Aplicacao.Estrutura.Mensagens;
 using Solribex.Capacidade.Aplicacao.Estrutura.Mensagens.ModuloAutenticacao;
 using Solribex.Capacidade.Aplicacao.Estrutura.Mensagens.ModuloEmpresa.FrentesTrabalho.Dados;
+using Solribex.Aplicacao.Escritorio.Mensagens.ModuloEvento.EventosManutencao;
+using Solribex.Aplicacao.Escritorio.Mensagens.ModuloEvento.TiposEventoGasto;
 using Xunit;
 using ContratoOperacionalMissao = Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloMissao.Missoes.Dados.ContratoOperacionalMissao;
 using ObterTodasEmpresas = Solribex.Aplicacao.Escritorio.Mensagens.ModuloEmpresa.Empresas.ObterTodasEmpresas;
@@ -34,6 +37,12 @@ namespace Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.Tests
 
             var frente = new CadastrarFrenteTrabalhoComIdentidade(6, new CadastrarFrenteTrabalho("Frente Sul", (PermissaoPlanejamento)1, (PermissaoVisualizacaoPlanejamento)2));
             Assert.Equal((6, "Frente Sul", (PermissaoPlanejamento)1, (PermissaoVisualizacaoPlanejamento)2), (frente.Identidade, frente.Nome, frente.PermissaoPlanejamento, frente.PermissaoVisualizacaoPlanejamento));
+
+            var outro = new Solicitante();
+            var manutencao = new CadastrarEventoManutencaoComIdentidade(outro, 9, new CadastrarEventoManutencao(solicitante, 3, "Troca de óleo", default(UnidadeMedida), 250f));
+            Assert.Same(outro, manutencao.Solicitante);
+            Assert.Equal((9, 3, "Troca de óleo", (float?)250f), (manutencao.Identidade, manutencao.IdentidadeTipo, manutencao.Nome, manutencao.ValorPadrao));
+            Assert.Same(outro, new CadastrarTipoEventoGastoComIdentidade(outro, 4, new CadastrarTipoEventoGasto(solicitante, "Diesel")).Solicitante);
 
             Assert.Equal("comando", Assert.Throws<ArgumentNullException>(() => new CadastrarEmpresaComIdentidade(5, null)).ParamName);
             Assert.Equal("comando", Assert.Throws<ArgumentNullException>(() => new CadastrarPlanejamentoComIdentidade(5, null)).ParamName);
