@@ -64,7 +64,7 @@ namespace Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloMissao.Receit
             PropertyChangedEventHandler changedEventHandler = this.PropertyChanged;
             if (changedEventHandler == null)
                 return;
-            changedEventHandler((object)this, eventArgs);
+            changedEventHandler(this, eventArgs);
         }
         #endregion
     }
