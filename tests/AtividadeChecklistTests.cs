@@ -1,11 +1,16 @@
+using Solribex.Aplicacao.Escritorio.Mensagens.ModuloChecklist.ChecklistsVeiculo;
 using Solribex.Aplicacao.Escritorio.Mensagens.ModuloChecklist.ItensChecklistVeiculo;
 using Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloAtividade.Atividades;
 using Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloAtividade.Atividades.Dados;
 using Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloAtividade.Atividades.Eventos;
 using Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloAtividade.FrotasAtividade.Dados;
+using Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloChecklist.ChecklistsVeiculo;
+using Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloChecklist.ChecklistsVeiculo.Dados;
 using Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloChecklist.ItensChecklistImplemento.Dados;
 using Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.ModuloChecklist.ItensChecklistImplemento.Eventos;
+using Solribex.Capacidade.Aplicacao.Estrutura.Mensagens;
 using Solribex.Capacidade.Aplicacao.Estrutura.Mensagens.ModuloAutenticacao;
+using Solribex.Domain.Application.Messaging;
 using Xunit;
 
 namespace Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.Tests
@@ -45,6 +50,10 @@ namespace Solribex.Capacidade.Aplicacao.Escritorio.Mensagens.Tests
             var consulta = new ObterTodosItensChecklistVeiculoPorChecklistVeiculo(solicitante, 4, 2);
             Assert.Same(solicitante, consulta.Solicitante);
             Assert.Equal((4, 2, 100), (consulta.IdentidadeChecklistVeiculo, consulta.NumeroPagina, consulta.TamanhoPagina));
+
+            var soma = new ObterSomaReferenciasChecklistVeiculo(solicitante, 4);
+            Assert.IsAssignableFrom<Query<ResultadoConsulta<AvisosChecklistVeiculo, SomaReferenciasChecklistVeiculo>>>(soma);
+            Assert.Equal(4, soma.Identidade);
 
             var evento = new ItemChecklistImplementoCadastrado(6, 4, "Engate");
             Assert.Equal((6, 4, "Engate"), (evento.Identidade, evento.IdentidadeChecklistImplemento, evento.Nome));

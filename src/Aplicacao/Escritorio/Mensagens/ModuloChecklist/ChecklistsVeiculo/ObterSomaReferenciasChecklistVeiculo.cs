@@ -11,15 +11,15 @@ namespace Solribex.Aplicacao.Escritorio.Mensagens.ModuloChecklist.ChecklistsVeic
     /// <summary>
     /// Comando de requisição para obter o número de pesquisas de veículo associados ao checklist veículo informado.
     /// </summary>
-    public sealed class ObterSomaReferenciasChecklistVeiculo : ConsultaPaginada<AvisosChecklistVeiculo, Dados.SomaReferenciasChecklistVeiculo>
+    public sealed class ObterSomaReferenciasChecklistVeiculo : ConsultaUnidade<AvisosChecklistVeiculo, Dados.SomaReferenciasChecklistVeiculo>
     {
         /// <summary>
         /// Inicializa uma nova instância da classe <see cref="ObterSomaReferenciasChecklistVeiculo"/>.
         /// </summary>
         /// <param name="solicitante">Agente solicitante, que requisita que seja executada a ação.</param>
         /// <param name="identidade">Identidade do checklist veículo a ser encontrado.</param>
-        public ObterSomaReferenciasChecklistVeiculo(Solicitante solicitante, int identidade, int numeroPagina, int tamanhoPagina = 100)
-            : base(solicitante, numeroPagina, tamanhoPagina)
+        public ObterSomaReferenciasChecklistVeiculo(Solicitante solicitante, int identidade)
+            : base(solicitante)
         {
             Identidade = identidade;
         }
